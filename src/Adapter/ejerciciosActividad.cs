@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using Android.App;
+using Android.OS;
+using Android.Content;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+
+
+namespace ProyectoFinal.Adapter
+{
+    /// <summary>
+    /// Tile data for exercises: Imagen3 is a drawable resource id, Nombre3 the caption.
+    /// </summary>
+    public class ejercicioss
+    {
+        public int Imagen3 { get; set; }
+        public String Nombre3 { get; set; }
+    }
+}
+
+namespace ProyectoFinal
+{
+    /// <summary>
+    /// Adapter for horizontal exercise tiles, sharing the modeloHorizontal layout with the diet
+    /// tiles.
+    /// </summary>
+    public class ejerciciosActividad : BaseAdapter<Adapter.ejercicioss>
+    {
+        Activity context;
+        List<Adapter.ejercicioss> lst3;
+        public ejerciciosActividad(Activity context, List<Adapter.ejercicioss> lst3)
+        {
+            //le pasamos la actividad que tendra las listas
+            this.context = context;
+            this.lst3 = lst3;
+        }
+        /// <summary>
+        /// The row id is the position, not a stored key.
+        /// </summary>
+        public override long GetItemId(int position)
+        {
+            return position;
+        }
+
+        //lo utilizamos para atrapar la posicion
+        public override Adapter.ejercicioss this[int position]
+        {
+            get
+            {
+                return lst3[position];
+            }
+        }
+
+        public override int Count
+        {
+            get
+            {
+                return lst3.Count;
+            }
+        }
+        //lo que tendremos en nuestras listas
+        public override View GetView(int position, View convertView, Android.Views.ViewGroup parent)
+        {
+
+            //obtenemos las posiciones
+            var item64 = lst3[position];
+            View view64 = convertView;
+
+            // Inflate only when no recycled row is given; a reused row keeps its layout.
+            if (view64 == null)
+            {
+                //obetenemos el layout
+                view64 = context.LayoutInflater.Inflate(Resource.Layout.modeloHorizontal, null);
+            }
+            var TextView1 = view64.FindViewById<TextView>(Resource.Id.txtHorizontal);
+            //asignamos los id correspondientes
+            var ImageView1 = view64.FindViewById<ImageView>(Resource.Id.ImageViewHorizontal);
+            // Always overwrite image and text so a recycled row never keeps an old exercise.
+            ImageView1.SetImageResource(item64.Imagen3);
+            TextView1.Text = item64.Nombre3;
+
+            return view64;
+
+
+        }
+    }
+}
