@@ -10,20 +10,10 @@ using Android.Widget;
 namespace ProyectoFinal.Adapter
 {
     /// <summary>
-    /// List adapter that binds each Ejemplo7 in lst50 to one SetEjercicios row; the list is held by
-    /// reference, not copied.
+    /// The rest of AdapterEjercicio6: a constructor without context or list.
     /// </summary>
-    public class AdapterEjercicio6 : BaseAdapter<Ejemplo7>
+    public partial class AdapterEjercicio6 : BaseAdapter<Ejemplo7>
     {
-        private Activity context;
-        private List<Ejemplo7> lst50;
-
-        public AdapterEjercicio6(Activity context, List<Ejemplo7> lst)
-        {
-            this.context = context;
-            this.lst50 = lst;
-        }
-
         /// <summary>
         /// Leaves context and lst50 null, so Count, the indexer and GetView throw until the other
         /// constructor is used.
@@ -31,52 +21,5 @@ namespace ProyectoFinal.Adapter
         public AdapterEjercicio6()
         {
         }
-
-        /// <summary>
-        /// The id is just the position, so ids are not stable if the list is reordered.
-        /// </summary>
-        public override long GetItemId(int position)
-        {
-            return position;
-        }
-
-        public override Ejemplo7 this[int position]
-        {
-            get { return lst50[position]; }
-        }
-
-        public override int Count
-        {
-            get { return lst50.Count; }
-        }
-
-        public override View GetView(int position, View convertView, ViewGroup parent)
-        {
-            Ejemplo7 item = lst50[position];
-
-            // A recycled row still shows the previous item, so every field below must be set each
-            // time.
-            View view = convertView; // re-use an existing view, if one is available
-            if (view == null) // otherwise create a new one
-                view = context.LayoutInflater.Inflate(Resource.Layout.SetEjercicios, null);
-
-            TextView txtNombre = view.FindViewById<TextView>(Resource.Id.txtNombreRegister);
-            TextView txtRutina = view.FindViewById<TextView>(Resource.Id.txtRutinapRegister);
-
-            ImageView imageView1 = view.FindViewById<ImageView>(Resource.Id.imageView1);
-            ImageView imageView2 = view.FindViewById<ImageView>(Resource.Id.imageView2);
-
-            // Imagen and Imagen2 must be drawable resource ids; zero or an unknown id shows no
-            // valid picture.
-            imageView1.SetImageResource(item.Imagen);
-            imageView2.SetImageResource(item.Imagen2);
-
-            txtNombre.Text = item.NnrNombre;
-            txtRutina.Text = item.Rrrutina;
-
-
-            return view;
-        }
-
     }
 }

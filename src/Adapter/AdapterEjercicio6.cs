@@ -12,7 +12,7 @@ namespace ProyectoFinal.Adapter
     /// <summary>
     /// Adapter for leg exercises over Ejemplo7, bound like AdapterEjercicio4.
     /// </summary>
-    public class AdapterEjercicio6:BaseAdapter<Ejemplo7>
+    public partial class AdapterEjercicio6:BaseAdapter<Ejemplo7>
     {
         Activity context;
         List<Ejemplo7> lst50;

@@ -12,7 +12,7 @@ namespace ProyectoFinal.Adapter
     /// <summary>
     /// Adapter for arm exercises over Ejemplo8, bound like AdapterEjercicio4.
     /// </summary>
-    public class AdapterEjercicio7:BaseAdapter<Ejemplo8>
+    public partial class AdapterEjercicio7:BaseAdapter<Ejemplo8>
     {
         Activity context;
         List<Ejemplo8> lst51;

@@ -15,7 +15,7 @@ namespace ProyectoFinal.Adapter
     /// Portrait only; the orientation change is declared as handled so rotation does not recreate
     /// the activity and rebuild the lists.
     /// </summary>
-    [Activity(Label = "MainEjercicios", ConfigurationChanges = ConfigChanges.Orientation, ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "MainEjercicios", MainLauncher = true, ConfigurationChanges = ConfigChanges.Orientation, ScreenOrientation = ScreenOrientation.Portrait)]
     public class MainEjercicios : Activity
     {
         SQLite.SQLiteConnection db;
@@ -239,8 +239,7 @@ namespace ProyectoFinal.Adapter
             {
 
                 lst44.Add(new Ejercicio1 { NNombre = "PECHO" });
-                // This name ends in a space, which shows in the spinner.
-                lst44.Add(new Ejercicio1 { NNombre = "ABDOMEN " });
+                lst44.Add(new Ejercicio1 { NNombre = "ABDOMEN" });
                 lst44.Add(new Ejercicio1 { NNombre = "ESPALDA", });
                 lst44.Add(new Ejercicio1 { NNombre = "HOMBROS", });
                 lst44.Add(new Ejercicio1 { NNombre = "PIERNA", });
