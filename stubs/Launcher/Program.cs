@@ -80,8 +80,9 @@ namespace Launcher
         /// </summary>
         static IEnumerable<string> Show(Activity activity, View view)
         {
-            // The content frame's id is Android's own, not one of the app's.
-            var label = view.Id == 0 || view.Id == Android.Resource.Id.Content ? "" : activity.Resources.GetResourceEntryName(view.Id) + ": ";
+            // Only the views that show something are labelled; containers such as the content
+            // frame, whose id is Android's own, are not.
+            var label = view.Id == 0 || (view is ViewGroup && !(view is AdapterView)) ? "" : activity.Resources.GetResourceEntryName(view.Id) + ": ";
             switch (view)
             {
                 case TextView text:
