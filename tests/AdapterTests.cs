@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
@@ -14,20 +15,22 @@ namespace ProyectoFinal.Tests
     public class AdapterTests
     {
         /// <summary>
-        /// A tile row as "caption | picture", and the same for a second item shown in that row again.
+        /// Item 0 as shown in a new row, then item 1 as shown in that row handed back as convertView.
         /// </summary>
-        static string[] Tiles(Activity activity, BaseAdapter adapter)
+        static string[] TwoItemsInOneRow(BaseAdapter adapter, Func<View, string> shown)
         {
             var list = new ListView();
             var row = adapter.GetView(0, null, list);
-            var first = Tile(activity, row);
+            var first = shown(row);
             Assert.Same(row, adapter.GetView(1, row, list));
-            return new[] { first, Tile(activity, row) };
+            return new[] { first, shown(row) };
         }
 
-        static string Tile(Activity activity, View row) =>
-            row.FindViewById<TextView>(Resource.Id.txtHorizontal).Text + " | " +
-            activity.Resources.GetResourceEntryName(row.FindViewById<ImageView>(Resource.Id.ImageViewHorizontal).ImageResource);
+        /// <summary>
+        /// A tile row as "caption | picture".
+        /// </summary>
+        static Func<View, string> Tile(Activity activity) => row =>
+            row.FindViewById<TextView>(Resource.Id.txtHorizontal).Text + " | " + MainEjerciciosTests.Drawable(activity, row, Resource.Id.ImageViewHorizontal);
 
         [Fact]
         public void DietTilesShowNameAndPictureInAReusedRow()
@@ -39,7 +42,7 @@ namespace ProyectoFinal.Tests
                 new dietaActividad { Nombre = "Cena", Imagen = Resource.Drawable.ej2 },
             });
 
-            Assert.Equal(new[] { "Desayuno | ab5", "Cena | ej2" }, Tiles(activity, adapter));
+            Assert.Equal(new[] { "Desayuno | ab5", "Cena | ej2" }, TwoItemsInOneRow(adapter, Tile(activity)));
         }
 
         [Fact]
@@ -52,7 +55,7 @@ namespace ProyectoFinal.Tests
                 new ejercicioss { Nombre3 = "Pierna", Imagen3 = Resource.Drawable.pj1 },
             });
 
-            Assert.Equal(new[] { "Pecho | ej13", "Pierna | pj1" }, Tiles(activity, adapter));
+            Assert.Equal(new[] { "Pecho | ej13", "Pierna | pj1" }, TwoItemsInOneRow(adapter, Tile(activity)));
         }
 
         [Fact]
@@ -68,13 +71,8 @@ namespace ProyectoFinal.Tests
             Assert.Contains("varchar(100)", db.ExecuteScalar<string>("select sql from sqlite_master where name = 'Base'"));
 
             var adapter = new BaseAdapters(activity, records);
-            var list = new ListView();
-            var row = adapter.GetView(0, null, list);
-            string Shown() => string.Join(" | ", new[] { Resource.Id.txtPeso1, Resource.Id.txt1Peso, Resource.Id.txtPeso2 }
-                .Select(id => row.FindViewById<TextView>(id).Text));
-            Assert.Equal("24.5 | 01/12/2026 | ", Shown());
-            Assert.Same(row, adapter.GetView(1, row, list));
-            Assert.Equal("23.9 | 08/12/2026 | ", Shown());
+            Assert.Equal(new[] { "24.5 | 01/12/2026 | ", "23.9 | 08/12/2026 | " }, TwoItemsInOneRow(adapter, row =>
+                string.Join(" | ", new[] { Resource.Id.txtPeso1, Resource.Id.txt1Peso, Resource.Id.txtPeso2 }.Select(id => row.FindViewById<TextView>(id).Text))));
         }
     }
 }

@@ -22,7 +22,7 @@ namespace ProyectoFinal.Tests
                 Drawable(activity, row, Resource.Id.spinImage2))).ToArray();
         }
 
-        static string Drawable(Activity activity, View row, int id) =>
+        internal static string Drawable(Activity activity, View row, int id) =>
             activity.Resources.GetResourceEntryName(row.FindViewById<ImageView>(id).ImageResource);
 
         static string Steps(Activity activity, int position)
