@@ -65,23 +65,23 @@ namespace ProyectoFinal
         {
 
             //obtenemos las posiciones
-            var item64 = lst3[position];
-            View view64 = convertView;
+            var item = lst3[position];
+            View view = convertView;
 
             // Inflate only when no recycled row is given; a reused row keeps its layout.
-            if (view64 == null)
+            if (view == null)
             {
                 //obetenemos el layout
-                view64 = context.LayoutInflater.Inflate(Resource.Layout.modeloHorizontal, null);
+                view = context.LayoutInflater.Inflate(Resource.Layout.modeloHorizontal, null);
             }
-            var TextView1 = view64.FindViewById<TextView>(Resource.Id.txtHorizontal);
+            var TextView1 = view.FindViewById<TextView>(Resource.Id.txtHorizontal);
             //asignamos los id correspondientes
-            var ImageView1 = view64.FindViewById<ImageView>(Resource.Id.ImageViewHorizontal);
+            var ImageView1 = view.FindViewById<ImageView>(Resource.Id.ImageViewHorizontal);
             // Always overwrite image and text so a recycled row never keeps an old exercise.
-            ImageView1.SetImageResource(item64.Imagen3);
-            TextView1.Text = item64.Nombre3;
+            ImageView1.SetImageResource(item.Imagen3);
+            TextView1.Text = item.Nombre3;
 
-            return view64;
+            return view;
 
 
         }
