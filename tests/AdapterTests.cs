@@ -51,8 +51,8 @@ namespace ProyectoFinal.Tests
             var activity = Program.Start(out _);
             var adapter = new ejerciciosActividad(activity, new List<ejercicioss>
             {
-                new ejercicioss { Nombre3 = "Pecho", Imagen3 = Resource.Drawable.ej13 },
-                new ejercicioss { Nombre3 = "Pierna", Imagen3 = Resource.Drawable.pj1 },
+                new ejercicioss { Nombre = "Pecho", Imagen = Resource.Drawable.ej13 },
+                new ejercicioss { Nombre = "Pierna", Imagen = Resource.Drawable.pj1 },
             });
 
             Assert.Equal(new[] { "Pecho | ej13", "Pierna | pj1" }, TwoItemsInOneRow(adapter, Tile(activity)));

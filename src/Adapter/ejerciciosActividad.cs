@@ -11,12 +11,12 @@ using Android.Widget;
 namespace ProyectoFinal.Adapter
 {
     /// <summary>
-    /// Tile data for exercises: Imagen3 is a drawable resource id, Nombre3 the caption.
+    /// Tile data for exercises: Imagen is a drawable resource id, Nombre the caption.
     /// </summary>
     public class ejercicioss
     {
-        public int Imagen3 { get; set; }
-        public String Nombre3 { get; set; }
+        public int Imagen { get; set; }
+        public String Nombre { get; set; }
     }
 }
 
@@ -78,8 +78,8 @@ namespace ProyectoFinal
             //asignamos los id correspondientes
             var ImageView1 = view.FindViewById<ImageView>(Resource.Id.ImageViewHorizontal);
             // Always overwrite image and text so a recycled row never keeps an old exercise.
-            ImageView1.SetImageResource(item.Imagen3);
-            TextView1.Text = item.Nombre3;
+            ImageView1.SetImageResource(item.Imagen);
+            TextView1.Text = item.Nombre;
 
             return view;
 
