@@ -66,8 +66,8 @@ namespace ProyectoFinal.Adapter
             // last exercise.
             ImageView1.SetImageResource(item.Imagen);
             Image2.SetImageResource(item.Imagen2);
-            TextView1.Text = item.NnNombre;
-            TextView2.Text = item.Rrutina;
+            TextView1.Text = item.Nombre;
+            TextView2.Text = item.Rutina;
             return view;
         }
     }

@@ -64,8 +64,8 @@ namespace ProyectoFinal.Adapter
             // Every field is reset so a recycled row never keeps an earlier exercise.
             ImageView1.SetImageResource(item.Imagen);
             Image2.SetImageResource(item.Imagen2);
-            TextView1.Text= item.NnNombre;
-            TextView2.Text= item.Rrutina;
+            TextView1.Text= item.Nombre;
+            TextView2.Text= item.Rutina;
             return view;
         }
     }

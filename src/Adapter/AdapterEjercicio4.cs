@@ -10,7 +10,7 @@ using Android.Widget;
 namespace ProyectoFinal.Adapter
 {
     /// <summary>
-    /// Adapter for back exercises; Ejemplo5 uses NnrNombre and Rrrutina for name and steps.
+    /// Adapter for back exercises over Ejemplo5, bound like AdapterEjercicio2.
     /// </summary>
     public class AdapterEjercicio4:BaseAdapter<Ejemplo5>
     {
@@ -64,8 +64,8 @@ namespace ProyectoFinal.Adapter
             // All four views are set every time so a reused row is fully replaced.
             ImageView1.SetImageResource(item.Imagen);
             Image2.SetImageResource(item.Imagen2);
-            TextView1.Text = item.NnrNombre;
-            TextView2.Text = item.Rrrutina;
+            TextView1.Text = item.Nombre;
+            TextView2.Text = item.Rutina;
             return view;
         }
     }

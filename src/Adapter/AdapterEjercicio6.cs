@@ -64,8 +64,8 @@ namespace ProyectoFinal.Adapter
             // All four views are set every time so a reused row is fully replaced.
             ImageView1.SetImageResource(item.Imagen);
             Image2.SetImageResource(item.Imagen2);
-            TextView1.Text = item.NnrNombre;
-            TextView2.Text = item.Rrrutina;
+            TextView1.Text = item.Nombre;
+            TextView2.Text = item.Rutina;
             return view;
         }
     }

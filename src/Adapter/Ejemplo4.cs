@@ -7,19 +7,18 @@ namespace ProyectoFinal.Adapter
     /// </summary>
     public class Ejemplo4
     {
-        public String NnNombre { get; set; }
-        public String Rrutina { get; set; }
+        public String Nombre { get; set; }
+        public String Rutina { get; set; }
         public int Imagen { get; set; }
         public int Imagen2 { get; set; }
     }
     /// <summary>
-    /// Back exercise; the property names differ from Ejemplo4, so adapters cannot share code
-    /// between them.
+    /// Back exercise, same shape as Ejemplo4.
     /// </summary>
     public class Ejemplo5
     {
-        public String NnrNombre { get; set; }
-        public String Rrrutina { get; set; }
+        public String Nombre { get; set; }
+        public String Rutina { get; set; }
         public int Imagen { get; set; }
         public int Imagen2 { get; set; }
     }

@@ -3,12 +3,12 @@ using System;
 namespace ProyectoFinal.Adapter
 {
     /// <summary>
-    /// Shoulder exercise: two drawable ids and the step text in Rrrutina.
+    /// Shoulder exercise: two drawable ids and the step text in Rutina.
     /// </summary>
     public class Ejemplo6
     {
-        public String NnrNombre { get; set; }
-        public String Rrrutina { get; set; }
+        public String Nombre { get; set; }
+        public String Rutina { get; set; }
         public int Imagen { get; set; }
         public int Imagen2 { get; set; }
     }
@@ -17,8 +17,8 @@ namespace ProyectoFinal.Adapter
     /// </summary>
     public class Ejemplo7
     {
-        public String NnrNombre { get; set; }
-        public String Rrrutina { get; set; }
+        public String Nombre { get; set; }
+        public String Rutina { get; set; }
         public int Imagen { get; set; }
         public int Imagen2 { get; set; }
     }

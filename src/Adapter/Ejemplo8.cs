@@ -5,8 +5,8 @@ namespace ProyectoFinal.Adapter
     /// </summary>
     public class Ejemplo8
     {
-        public string NnrNombre { get; set; }
-        public string Rrrutina { get; set; }
+        public string Nombre { get; set; }
+        public string Rutina { get; set; }
         public int Imagen { get; set; }
         public int Imagen2 { get; set; }
     }
