@@ -12,7 +12,7 @@ namespace ProyectoFinal.Adapter
     }
 
     /// <summary>
-    /// Pairs of name and content strings, each class with differently spelled property names.
+    /// Pairs of name and content strings.
     /// </summary>
     public class Prueba
     {
@@ -21,17 +21,17 @@ namespace ProyectoFinal.Adapter
     }
     public class Prueba2
     {
-        public String noome { get; set; }
-        public String coonte { get; set; }
+        public String nome { get; set; }
+        public String conte { get; set; }
     }
     public class Prueba3
     {
-        public String nooome { get; set; }
-        public String cooonte { get; set; }
+        public String nome { get; set; }
+        public String conte { get; set; }
     }
     public class Prueba4
     {
-        public String noooome { get; set; }
-        public String coooonte { get; set; }
+        public String nome { get; set; }
+        public String conte { get; set; }
     }
 }
