@@ -111,8 +111,7 @@ namespace ProyectoFinal.Adapter
                 lst45.Add(new Ejemplo3 { Nombre = "Press de banca al cuello", Rutina = "Ejecución Del Press \n\rsobre un banco horizontal con soportes, dejaremos los brazos perfectamente encajados por los codos. \n\rEn esta posición, descender la barra hasta la base del cuello flexionando brazos. subir la barra en vertical hasta el punto de partida. \n\rRegresa lentamente a la posición inicial. ", Imagen = Resource.Drawable.ej14, Imagen2 = Resource.Drawable.ab8, });
                 lst45.Add(new Ejemplo3 { Nombre = "Press de banca con barra y agarre cerrado", Rutina = "sobre un banco horizontal con soportes, dejaremos los brazos perfectamente encajados por los codos. \n\rEn esta posición, descender la barra hasta  el pecho flexionando brazos. Subir la barra en vertical hasta el punto de partida. ", Imagen = Resource.Drawable.ej16, Imagen2 = Resource.Drawable.ab6, });
 
-                AdapterEjercicio2 adapter14 = new AdapterEjercicio2(this, lst45);
-                lsveje.Adapter = adapter14;
+                lsveje.Adapter = new AdapterEjercicio2(this, lst45);
             }
             // Position 1 is ABDOMEN.
             if (position == 1)
@@ -127,8 +126,7 @@ namespace ProyectoFinal.Adapter
                 lst47.Add(new Ejemplo4 { Nombre = "Elevaciones de piernas colgado", Rutina = " Ejecución de las elevaciones \n\rColgados de una barra alineando los brazos a los hombros \n\relevar las piernas intentando “bajar” los hombros haciendo presión hacia abajo con los brazos.", Imagen = Resource.Drawable.ej10, Imagen2 = Resource.Drawable.ab11 });
                 lst47.Add(new Ejemplo4 { Nombre = "Encogimientos en banco declinado", Rutina = " sobre un banco horizontal con soportes, dejaremos los brazos perfectamente encajados por los codos. \n\rEn esta posición, descender la barra hasta  el pecho flexionando brazos. Subir la barra en vertical hasta el punto de partida. ", Imagen = Resource.Drawable.ej2, Imagen2 = Resource.Drawable.ab4 });
 
-                AdapterEjercicio3 adapter15 = new AdapterEjercicio3(this, lst47);
-                lsveje.Adapter = adapter15;
+                lsveje.Adapter = new AdapterEjercicio3(this, lst47);
             }
 
             // Position 2 is ESPALDA.
@@ -146,8 +144,7 @@ namespace ProyectoFinal.Adapter
 
                 lst48.Add(new Ejemplo5 { Nombre = "Remo mancuerna a una mano", Rutina = " Sujete una mancuerna con la palma de la mano hacia adentro, la otra debe descansar sobre el banco, al igual que la rodilla opuesta al brazo que realiza el ejercicio. \n\r  Mantenga la columna vertebral recta \n\r Empuje la mancuerna de forma vertical en dirección al pecho y elevando el codo hasta la altura de la espalda. ", Imagen = Resource.Drawable.ej20, Imagen2 = Resource.Drawable.ej21 });
 
-                AdapterEjercicio4 adapter16 = new AdapterEjercicio4(this, lst48);
-                lsveje.Adapter = adapter16;
+                lsveje.Adapter = new AdapterEjercicio4(this, lst48);
             }
 
             // Position 3 is HOMBROS.
@@ -164,8 +161,7 @@ namespace ProyectoFinal.Adapter
                 lst49.Add(new Ejemplo6 { Nombre = "Elevaciones frontales con disco", Rutina = "En posición recta \n\r agarrando el disco con una distancia igual a los hombros y con palmas hacia abajo. \n\r eleve el disco  hasta la altura del pecho, manteniendo la columna vertebral recta y las rodillas ligeramente flexionadas. Baje el disco lentamente hasta volver a la posición inicial. ", Imagen = Resource.Drawable.ej23, Imagen2 = Resource.Drawable.ej24 });
                 lst49.Add(new Ejemplo6 { Nombre = "Elevaciones frontales con mancuerna", Rutina = "En posición recta \n\r agarrando la mancuerna con una distancia igual a los hombros y con palmas hacia abajo. \n\r eleve la mancuerna   hasta la altura del pecho, manteniendo la columna vertebral recta y las rodillas ligeramente flexionadas. Baje la mancuerna lentamente hasta volver a la posición inicial. ", Imagen = Resource.Drawable.ej25, Imagen2 = Resource.Drawable.ej26 });
 
-                AdapterEjercicio5 adapter17 = new AdapterEjercicio5(this, lst49);
-                lsveje.Adapter = adapter17;
+                lsveje.Adapter = new AdapterEjercicio5(this, lst49);
             }
             // Position 4 is PIERNA.
             if (position == 4)
@@ -181,8 +177,7 @@ namespace ProyectoFinal.Adapter
                 lst50.Add(new Ejemplo7 { Nombre = "Subir escalón con mancuernas", Rutina = "  De pie, frente a un escalon apoye un pie\n\r eleve de manera rapida  \n\rbaje y eleve con el otro pie.", Imagen = Resource.Drawable.ej11, Imagen2 = Resource.Drawable.pijer7 });
                 lst50.Add(new Ejemplo7 { Nombre = "Zancadas con barra", Rutina = "  De pie, apoye la barra en los hombros. pies separados al ancho de los hombros. \n\r Flexione lentamente una rodilla hasta que los muslos y el gemelo formen más o menos un ángulo de 90º. \n\r Estire las piernas para regresar a la posición inicial. \n\r y haga lo mismo con la otra pierna al frente. ", Imagen = Resource.Drawable.pj5, Imagen2 = Resource.Drawable.pj6 });
 
-                AdapterEjercicio6 adapter18 = new AdapterEjercicio6(this, lst50);
-                lsveje.Adapter = adapter18;
+                lsveje.Adapter = new AdapterEjercicio6(this, lst50);
             }
 
             // Position 5 is BRAZO.
@@ -199,8 +194,7 @@ namespace ProyectoFinal.Adapter
                 lst51.Add(new Ejemplo8 { Nombre = "Press de banca agarre cerrado", Rutina = " Manteniendo los codos en línea con el cuerpo, bajar lentamente la barra a la porción inferior de los pectorales flexionando los brazos. \n\r Cuando ésta toque al pecho, subir a la posición de inicio. ", Imagen = Resource.Drawable.eje27, Imagen2 = Resource.Drawable.eje28 });
                 lst51.Add(new Ejemplo8 { Nombre = "Curls invertidos con mancuernas de pie", Rutina = " De pie, sujetando las mancuernas con el agarre a la anchura de los hombros y los brazos extendidos hacia abajo, palmas hacia adentro \n\r  contraer los bíceps para elevar la barra. A la altura del pecho\n\r Lentamente, bajar el peso a la posición de inicio. ", Imagen = Resource.Drawable.br7, Imagen2 = Resource.Drawable.br8 });
 
-                AdapterEjercicio7 adapter19 = new AdapterEjercicio7(this, lst51);
-                lsveje.Adapter = adapter19;
+                lsveje.Adapter = new AdapterEjercicio7(this, lst51);
             }
 
 
@@ -242,12 +236,9 @@ namespace ProyectoFinal.Adapter
                 lst44.Add(new Ejercicio1 { NNombre = "ESPALDA", });
                 lst44.Add(new Ejercicio1 { NNombre = "HOMBROS", });
                 lst44.Add(new Ejercicio1 { NNombre = "PIERNA", });
-                Ejercicio1 Brazo = new Ejercicio1();
-                Brazo.NNombre = "BRAZO";
-                lst44.Add(Brazo);
+                lst44.Add(new Ejercicio1 { NNombre = "BRAZO" });
 
-                AdapterEjercicio1 adapter = new AdapterEjercicio1(this, lst44);
-                spn1.Adapter = adapter;
+                spn1.Adapter = new AdapterEjercicio1(this, lst44);
 
             }
 
